@@ -140,8 +140,8 @@ public class Admin_AdminFAQMaster : System.Web.UI.Page, System.Web.SessionState.
         Button btnMove = (Button)sender;
         int faqId = Convert.ToInt32(btnMove.Attributes["FAQID"]);
         int displayOrder = Convert.ToInt32(btnMove.CommandArgument);
-        // This calls MoveUpDownByOrder, where the general grid calls MoveUpDownByDisplayOrder.
-        ObjACF.MoveUpDownByOrder(faqId, displayOrder);
+        // The same move as the general grid's, within the e-commerce list.
+        ObjACF.MoveUpDownByDisplayOrder(faqId, displayOrder);
         FillEcomGrid();
     }
 
