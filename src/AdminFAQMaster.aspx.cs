@@ -84,6 +84,18 @@ public class Admin_AdminFAQMaster : System.Web.UI.Page, System.Web.SessionState.
         }
     }
 
+    protected void GrdFAQ_PageIndexChanging(object sender, GridViewPageEventArgs e)
+    {
+        GrdFAQ.PageIndex = e.NewPageIndex;
+        FillGrid();
+    }
+
+    protected void GrdEcomFAQ_PageIndexChanging(object sender, GridViewPageEventArgs e)
+    {
+        GrdEcomFAQ.PageIndex = e.NewPageIndex;
+        FillEcomGrid();
+    }
+
     #region IButtonEvents
     public bool AddButtonClicked()
     {

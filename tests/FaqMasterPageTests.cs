@@ -36,6 +36,28 @@ public class FaqMasterPageTests
         }
     }
 
+    [Fact]
+    public void EcomActBoxShowsWhetherTheQuestionIsActive()
+    {
+        FaqSite.Seed(("Inactive", false, true), ("Active", true, true));
+
+        string html = new FaqSite().Open();
+
+        Assert.DoesNotMatch(Regex.Escape(Row("GrdEcomFAQ", 0, "ckecomAct")) + "\"[^>]*checked", html);
+        Assert.Matches(Regex.Escape(Row("GrdEcomFAQ", 1, "ckecomAct")) + "\"[^>]*checked", html);
+    }
+
+    [Fact]
+    public void SecondPageOfTheGeneralListShowsTheEleventhQuestion()
+    {
+        FaqSite.Seed(Enumerable.Range(1, 11).Select(i => ("Q" + i, true, false)).ToArray());
+        FaqSite site = new FaqSite();
+
+        string html = site.PostBackPage(site.Open(), ("__EVENTTARGET", "ctl00$ContentPlaceHolder1$GrdFAQ"), ("__EVENTARGUMENT", "Page$2"));
+
+        Assert.Equal(new[] { "Q11" }, Questions(html.Split("id=\"ctl00_ContentPlaceHolder1_GrdEcomFAQ\"")[0]));
+    }
+
     [Theory]
     [InlineData("GrdFAQ", "btnup", "btndown", false)]
     [InlineData("GrdEcomFAQ", "btnecomup", "btnecomdown", true)]

@@ -161,6 +161,7 @@ namespace ASP {
                 // the edge of a page changes which page it appears on.
                 @__ctrl.PageSize = 10;
                 @__ctrl.AllowPaging = true;
+                @__ctrl.PageIndexChanging += new System.Web.UI.WebControls.GridViewPageEventHandler(this.GrdFAQ_PageIndexChanging);
                 // The column order here sets the table layout: Delete, Question, Act, Move Up,
                 // Move Down. The item widths are 2 + 78 + 4 + 8 + 8 = 100 percent.
                 this.@__BuildControl__control2(@__ctrl.Columns);
@@ -257,6 +258,7 @@ namespace ASP {
                 @__ctrl.AutoGenerateColumns = false;
                 @__ctrl.PageSize = 10;
                 @__ctrl.AllowPaging = true;
+                @__ctrl.PageIndexChanging += new System.Web.UI.WebControls.GridViewPageEventHandler(this.GrdEcomFAQ_PageIndexChanging);
                 // The online-shop table uses the same five columns and widths as the general
                 // table. Keep the two in step if one is changed.
                 this.@__BuildControl__control18(@__ctrl.Columns);
@@ -594,9 +596,9 @@ namespace ASP {
             public void @__DataBinding__control27(object sender, System.EventArgs e) {
                 System.Web.UI.WebControls.CheckBox @__ctrl = ((System.Web.UI.WebControls.CheckBox)(sender));
                 System.Web.UI.IDataItemContainer Container = ((System.Web.UI.IDataItemContainer)(@__ctrl.BindingContainer));
-                // This is the same direct cast, here applied to the Ecom field: DBNull or a
+                // This is the same direct cast, on the same Activate field as ckAct: DBNull or a
                 // non-boolean value throws while the grid binds.
-                @__ctrl.Checked = ((bool)(this.Eval("Ecom")));
+                @__ctrl.Checked = ((bool)(this.Eval("Activate")));
             }
 
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
