@@ -72,12 +72,7 @@ public class FaqSite
         return ids.ToArray();
     }
 
-    public string Open()
-    {
-        HttpResponseMessage response = client.GetAsync(PageUrl).Result;
-        Assert.Equal(HttpStatusCode.OK, response.StatusCode);
-        return response.Content.ReadAsStringAsync().Result;
-    }
+    public string Open() => PageOf(client.GetAsync(PageUrl).Result);
 
     /// <summary>Posts the form of <paramref name="html"/> back with its hidden fields and these.</summary>
     public HttpResponseMessage PostBack(string html, params (string Name, string Value)[] fields)
@@ -91,9 +86,10 @@ public class FaqSite
         return client.PostAsync(PageUrl, new FormUrlEncodedContent(form)).Result;
     }
 
-    public string PostBackPage(string html, params (string Name, string Value)[] fields)
+    public string PostBackPage(string html, params (string Name, string Value)[] fields) => PageOf(PostBack(html, fields));
+
+    private static string PageOf(HttpResponseMessage response)
     {
-        HttpResponseMessage response = PostBack(html, fields);
         Assert.Equal(HttpStatusCode.OK, response.StatusCode);
         return response.Content.ReadAsStringAsync().Result;
     }
