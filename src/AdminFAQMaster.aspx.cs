@@ -12,7 +12,7 @@ public class Admin_AdminFAQMaster : System.Web.UI.Page, System.Web.SessionState.
     protected GridView GrdFAQ;
     protected GridView GrdEcomFAQ;
 
-    private AdminCommonFunctions ObjACF = new AdminCommonFunctions((IDataAccess)new DataAccess("DBServer", "DBCredential"));
+    private AdminCommonFunctions ObjACF = new AdminCommonFunctions(new DataAccess("DBServer", "DBCredential"));
 
     /// <summary>
     /// FAQ master data, reloaded from the database on every read
@@ -48,9 +48,8 @@ public class Admin_AdminFAQMaster : System.Web.UI.Page, System.Web.SessionState.
 
     public void FillGrid()
     {
-        DataTable dtFaq = new DataTable();
         // Table 0 holds the general questions and table 1 the e-commerce ones.
-        dtFaq = dsFAQMaster.Tables[0];
+        DataTable dtFaq = dsFAQMaster.Tables[0];
         GrdFAQ.DataSource = dtFaq;
         GrdFAQ.DataBind();
         if (GrdFAQ.Rows.Count > 0)
@@ -68,8 +67,7 @@ public class Admin_AdminFAQMaster : System.Web.UI.Page, System.Web.SessionState.
 
     public void FillEcomGrid()
     {
-        DataTable dtEcomFaq = new DataTable();
-        dtEcomFaq = dsFAQMaster.Tables[1];
+        DataTable dtEcomFaq = dsFAQMaster.Tables[1];
         GrdEcomFAQ.DataSource = dtEcomFaq;
         GrdEcomFAQ.DataBind();
         if (GrdEcomFAQ.Rows.Count > 0)
@@ -99,11 +97,9 @@ public class Admin_AdminFAQMaster : System.Web.UI.Page, System.Web.SessionState.
     #region IButtonEvents
     public bool AddButtonClicked()
     {
-        bool result = false;
-        // Response.Redirect ends the request here, so the lines after it never run.
+        // Response.Redirect ends the request here, so the return is never reached.
         Response.Redirect("AddFAQ.aspx?FID=0");
-        result = true;
-        return result;
+        return true;
     }
 
     public bool EditButtonClicked()
