@@ -136,9 +136,9 @@ public class Admin_AdminFAQMaster : System.Web.UI.Page, System.Web.SessionState.
     {
         Button btnMove = (Button)sender;
         int faqId = Convert.ToInt32(btnMove.Attributes["FAQID"]);
-        // CommandArgument carries the display order as the second argument to the move call.
-        int displayOrder = Convert.ToInt32(btnMove.CommandArgument);
-        ObjACF.MoveUpDownByDisplayOrder(faqId, displayOrder);
+        // CommandArgument carries the step of the move: -1 for Up, 1 for Down.
+        int step = Convert.ToInt32(btnMove.CommandArgument);
+        ObjACF.MoveUpDownByDisplayOrder(faqId, step);
         // Only the general grid is rebound; the e-commerce grid keeps its existing rows.
         FillGrid();
     }
@@ -147,9 +147,9 @@ public class Admin_AdminFAQMaster : System.Web.UI.Page, System.Web.SessionState.
     {
         Button btnMove = (Button)sender;
         int faqId = Convert.ToInt32(btnMove.Attributes["FAQID"]);
-        int displayOrder = Convert.ToInt32(btnMove.CommandArgument);
+        int step = Convert.ToInt32(btnMove.CommandArgument);
         // The same move as the general grid's, within the e-commerce list.
-        ObjACF.MoveUpDownByDisplayOrder(faqId, displayOrder);
+        ObjACF.MoveUpDownByDisplayOrder(faqId, step);
         FillEcomGrid();
     }
 
